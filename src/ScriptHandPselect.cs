@@ -24,10 +24,9 @@ public class ScriptHandPselect : MonoBehaviour
     public GameObject ikweethetniet;
     public GameObject Wordsleft;
     /// <summary>
-    /// Holds the index of the entry on screen, not a count; RemoveWordsFromList removes at this
-    /// index.
+    /// The index of the entry on screen; RemoveWordsFromList removes at this index.
     /// </summary>
-    int amountofwordsleft;
+    int shownIndex;
     public string HPID;
     bool heelhoofdstuk;
 
@@ -115,8 +114,8 @@ public class ScriptHandPselect : MonoBehaviour
     /// </summary>
     public void RemoveWordsFromList()
     {
-        players.RemoveAt(amountofwordsleft);
-        players2.RemoveAt(amountofwordsleft);
+        players.RemoveAt(shownIndex);
+        players2.RemoveAt(shownIndex);
         // Count is an int, so "< 0.9" is true only at 0: a single section ends once every entry is
         // removed.
         if (heelhoofdstuk == false && players.Count < 0.9)
@@ -170,9 +169,9 @@ public class ScriptHandPselect : MonoBehaviour
                 // The int overload of Random.Range excludes the upper bound, so the index is
                 // always valid for both lists. The same entry can come up again until it is
                 // removed.
-                amountofwordsleft = UnityEngine.Random.Range(0, players.Count);
-                QuestionTEXT.text = players[amountofwordsleft].ToString();
-                AnswerTEXT.text = players2[amountofwordsleft].ToString();
+                shownIndex = UnityEngine.Random.Range(0, players.Count);
+                QuestionTEXT.text = players[shownIndex].ToString();
+                AnswerTEXT.text = players2[shownIndex].ToString();
                 ikhebhetantwoordingedachten.SetActive(true);
                 ikweethetniet.SetActive(true);
             }
@@ -185,9 +184,9 @@ public class ScriptHandPselect : MonoBehaviour
             {
                 // The index is drawn from all entries still in the list, not only from the ones
                 // counted in the display.
-                amountofwordsleft = UnityEngine.Random.Range(0, players.Count);
-                QuestionTEXT.text = players[amountofwordsleft].ToString();
-                AnswerTEXT.text = players2[amountofwordsleft].ToString();
+                shownIndex = UnityEngine.Random.Range(0, players.Count);
+                QuestionTEXT.text = players[shownIndex].ToString();
+                AnswerTEXT.text = players2[shownIndex].ToString();
                 ikhebhetantwoordingedachten.SetActive(true);
                 ikweethetniet.SetActive(true);
             }
