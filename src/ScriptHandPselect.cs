@@ -31,11 +31,11 @@ public class ScriptHandPselect : MonoBehaviour
     bool heelhoofdstuk;
 
     /// <summary>
-    /// players holds prompts and players2 the answers at the same index. Every add and remove must
-    /// touch both lists so the pairs stay aligned.
+    /// prompts and answers hold the two words of a pair at the same index. Every add and remove
+    /// must touch both lists so the pairs stay aligned.
     /// </summary>
-    List<Player> players = new List<Player>();
-    List<Player2> players2 = new List<Player2>();
+    List<Player> prompts = new List<Player>();
+    List<Player2> answers = new List<Player2>();
 
     /// <summary>
     /// Appends the matching section lists to whatever is already loaded, so each call adds more
@@ -114,17 +114,17 @@ public class ScriptHandPselect : MonoBehaviour
     /// </summary>
     public void RemoveWordsFromList()
     {
-        players.RemoveAt(shownIndex);
-        players2.RemoveAt(shownIndex);
+        prompts.RemoveAt(shownIndex);
+        answers.RemoveAt(shownIndex);
         // Count is an int, so "< 0.9" is true only at 0: a single section ends once every entry is
         // removed.
-        if (heelhoofdstuk == false && players.Count < 0.9)
+        if (heelhoofdstuk == false && prompts.Count < 0.9)
         {
             EndGame();
         }
         // "< 82.1" is true at 82 or fewer. With 102 entries loaded, the session ends after 20
         // removals.
-        if (heelhoofdstuk == true && players.Count < 82.1)
+        if (heelhoofdstuk == true && prompts.Count < 82.1)
         {
             EndGame();
         }
@@ -139,13 +139,13 @@ public class ScriptHandPselect : MonoBehaviour
         {
             // "> 1.1" means two or more, so the plural "woorden" is used; 1 and 0 take the
             // singular "woord".
-            if (players.Count > 1.1)
+            if (prompts.Count > 1.1)
             {
-                wordsleft.text = "nog " + players.Count.ToString() + " woorden";
+                wordsleft.text = "nog " + prompts.Count.ToString() + " woorden";
             }
             else
             {
-                wordsleft.text = "nog " + players.Count.ToString() + " woord";
+                wordsleft.text = "nog " + prompts.Count.ToString() + " woord";
             }
         }
         if (heelhoofdstuk == true)
@@ -153,25 +153,25 @@ public class ScriptHandPselect : MonoBehaviour
             // The counter shows Count - 82. For example, 102 loaded shows "nog 20 woorden". ">
             // 83.1" means a shown value of 2 or more, which keeps the plural in step with
             // single-section mode.
-            if (players.Count > 83.1)
+            if (prompts.Count > 83.1)
             {
-                wordsleft.text = "nog " + (players.Count - 82).ToString() + " woorden";
+                wordsleft.text = "nog " + (prompts.Count - 82).ToString() + " woorden";
             }
             else
             {
-                wordsleft.text = "nog " + (players.Count - 82).ToString() + " woord";
+                wordsleft.text = "nog " + (prompts.Count - 82).ToString() + " woord";
             }
         }
         if (heelhoofdstuk == false)
         {
-            if(players.Count > 0.9)
+            if(prompts.Count > 0.9)
             {
                 // The int overload of Random.Range excludes the upper bound, so the index is
                 // always valid for both lists. The same entry can come up again until it is
                 // removed.
-                shownIndex = UnityEngine.Random.Range(0, players.Count);
-                QuestionTEXT.text = players[shownIndex].ToString();
-                AnswerTEXT.text = players2[shownIndex].ToString();
+                shownIndex = UnityEngine.Random.Range(0, prompts.Count);
+                QuestionTEXT.text = prompts[shownIndex].ToString();
+                AnswerTEXT.text = answers[shownIndex].ToString();
                 ikhebhetantwoordingedachten.SetActive(true);
                 ikweethetniet.SetActive(true);
             }
@@ -180,19 +180,19 @@ public class ScriptHandPselect : MonoBehaviour
         {
             // A new entry is picked only while the whole-chapter end condition (82 or fewer) has
             // not been reached.
-            if (players.Count > 82.1)
+            if (prompts.Count > 82.1)
             {
                 // The index is drawn from all entries still in the list, not only from the ones
                 // counted in the display.
-                shownIndex = UnityEngine.Random.Range(0, players.Count);
-                QuestionTEXT.text = players[shownIndex].ToString();
-                AnswerTEXT.text = players2[shownIndex].ToString();
+                shownIndex = UnityEngine.Random.Range(0, prompts.Count);
+                QuestionTEXT.text = prompts[shownIndex].ToString();
+                AnswerTEXT.text = answers[shownIndex].ToString();
                 ikhebhetantwoordingedachten.SetActive(true);
                 ikweethetniet.SetActive(true);
             }
         }
 
-        UnityEngine.Debug.Log(players.Count.ToString() + " words left");
+        UnityEngine.Debug.Log(prompts.Count.ToString() + " words left");
     }
 
     /// <summary>
@@ -201,116 +201,116 @@ public class ScriptHandPselect : MonoBehaviour
     /// </summary>
     public void ListH1P1()
     {
-        players.Add(new Player("ähnlich"));
-        players2.Add(new Player2("vergelijkbaar"));
+        prompts.Add(new Player("ähnlich"));
+        answers.Add(new Player2("vergelijkbaar"));
 
-        players.Add(new Player("allerdings"));
-        players2.Add(new Player2("echter"));
+        prompts.Add(new Player("allerdings"));
+        answers.Add(new Player2("echter"));
 
-        players.Add(new Player("aufklären"));
-        players2.Add(new Player2("voorlichten"));
+        prompts.Add(new Player("aufklären"));
+        answers.Add(new Player2("voorlichten"));
 
-        players.Add(new Player("ausschalten"));
-        players2.Add(new Player2("uitzetten"));
+        prompts.Add(new Player("ausschalten"));
+        answers.Add(new Player2("uitzetten"));
 
-        players.Add(new Player("sich beschäftigen mit"));
-        players2.Add(new Player2("zich bezighouden met"));
+        prompts.Add(new Player("sich beschäftigen mit"));
+        answers.Add(new Player2("zich bezighouden met"));
 
-        players.Add(new Player("betrachten"));
-        players2.Add(new Player2("beschouwen"));
+        prompts.Add(new Player("betrachten"));
+        answers.Add(new Player2("beschouwen"));
 
-        players.Add(new Player("damals"));
-        players2.Add(new Player2("toen"));
+        prompts.Add(new Player("damals"));
+        answers.Add(new Player2("toen"));
 
-        players.Add(new Player("die Entscheidung"));
-        players2.Add(new Player2("de beslissing"));
+        prompts.Add(new Player("die Entscheidung"));
+        answers.Add(new Player2("de beslissing"));
 
-        players.Add(new Player("gründen"));
-        players2.Add(new Player2("oprichten"));
+        prompts.Add(new Player("gründen"));
+        answers.Add(new Player2("oprichten"));
 
-        players.Add(new Player("grundsätzlich"));
-        players2.Add(new Player2("in princiepe"));
+        prompts.Add(new Player("grundsätzlich"));
+        answers.Add(new Player2("in princiepe"));
 
-        players.Add(new Player("handfest"));
-        players2.Add(new Player2("concreet"));
+        prompts.Add(new Player("handfest"));
+        answers.Add(new Player2("concreet"));
 
-        players.Add(new Player("nachgeben"));
-        players2.Add(new Player2("toegeven"));
+        prompts.Add(new Player("nachgeben"));
+        answers.Add(new Player2("toegeven"));
 
-        players.Add(new Player("offenbar"));
-        players2.Add(new Player2("blijkbaar"));
+        prompts.Add(new Player("offenbar"));
+        answers.Add(new Player2("blijkbaar"));
 
-        players.Add(new Player("im Schnitt"));
-        players2.Add(new Player2("gemiddeld"));
+        prompts.Add(new Player("im Schnitt"));
+        answers.Add(new Player2("gemiddeld"));
 
-        players.Add(new Player("sich überlegen"));
-        players2.Add(new Player2("nadenken"));
+        prompts.Add(new Player("sich überlegen"));
+        answers.Add(new Player2("nadenken"));
 
-        players.Add(new Player("die Umfrage"));
-        players2.Add(new Player2("de enqueté"));
+        prompts.Add(new Player("die Umfrage"));
+        answers.Add(new Player2("de enqueté"));
 
-        players.Add(new Player("vernichten"));
-        players2.Add(new Player2("vernietigen"));
+        prompts.Add(new Player("vernichten"));
+        answers.Add(new Player2("vernietigen"));
 
-        players.Add(new Player("verstecken"));
-        players2.Add(new Player2("verstoppen"));
+        prompts.Add(new Player("verstecken"));
+        answers.Add(new Player2("verstoppen"));
     }
 
     public void ListH1P2()
     {
-        players.Add(new Player("anstrengend"));
-        players2.Add(new Player2("vermoeiend"));
+        prompts.Add(new Player("anstrengend"));
+        answers.Add(new Player2("vermoeiend"));
 
-        players.Add(new Player("der Auftrag"));
-        players2.Add(new Player2("de oprdacht"));
+        prompts.Add(new Player("der Auftrag"));
+        answers.Add(new Player2("de oprdacht"));
 
-        players.Add(new Player("die Ausdauer"));
-        players2.Add(new Player2("het uithoudingsvermogen"));
+        prompts.Add(new Player("die Ausdauer"));
+        answers.Add(new Player2("het uithoudingsvermogen"));
 
-        players.Add(new Player("ausreichend"));
-        players2.Add(new Player2("voldoende"));
+        prompts.Add(new Player("ausreichend"));
+        answers.Add(new Player2("voldoende"));
 
-        players.Add(new Player("beachten"));
-        players2.Add(new Player2("letten op"));
+        prompts.Add(new Player("beachten"));
+        answers.Add(new Player2("letten op"));
 
-        players.Add(new Player("bevorzurgen"));
-        players2.Add(new Player2("de voorkeur geven aan"));
+        prompts.Add(new Player("bevorzurgen"));
+        answers.Add(new Player2("de voorkeur geven aan"));
 
-        players.Add(new Player("die Erlaubnis"));
-        players2.Add(new Player2("de toestemming"));
+        prompts.Add(new Player("die Erlaubnis"));
+        answers.Add(new Player2("de toestemming"));
 
-        players.Add(new Player("der Fakt"));
-        players2.Add(new Player2("het feit"));
+        prompts.Add(new Player("der Fakt"));
+        answers.Add(new Player2("het feit"));
 
-        players.Add(new Player("sich fürchten vor"));
-        players2.Add(new Player2("vrezen voor"));
+        prompts.Add(new Player("sich fürchten vor"));
+        answers.Add(new Player2("vrezen voor"));
 
-        players.Add(new Player("hervorheben"));
-        players2.Add(new Player2("benadrukken"));
+        prompts.Add(new Player("hervorheben"));
+        answers.Add(new Player2("benadrukken"));
 
-        players.Add(new Player("der Ruf"));
-        players2.Add(new Player2("de reputatie"));
+        prompts.Add(new Player("der Ruf"));
+        answers.Add(new Player2("de reputatie"));
 
-        players.Add(new Player("schätzen"));
-        players2.Add(new Player2("waarderen"));
+        prompts.Add(new Player("schätzen"));
+        answers.Add(new Player2("waarderen"));
 
-        players.Add(new Player("schlicht"));
-        players2.Add(new Player2("eenvoudig"));
+        prompts.Add(new Player("schlicht"));
+        answers.Add(new Player2("eenvoudig"));
 
-        players.Add(new Player("schließlich"));
-        players2.Add(new Player2("tenslotte"));
+        prompts.Add(new Player("schließlich"));
+        answers.Add(new Player2("tenslotte"));
 
-        players.Add(new Player("üblich"));
-        players2.Add(new Player2("gebruikelijk"));
+        prompts.Add(new Player("üblich"));
+        answers.Add(new Player2("gebruikelijk"));
 
-        players.Add(new Player("umziehen"));
-        players2.Add(new Player2("verhuizen"));
+        prompts.Add(new Player("umziehen"));
+        answers.Add(new Player2("verhuizen"));
 
-        players.Add(new Player("verletzen"));
-        players2.Add(new Player2("kwetsen"));
+        prompts.Add(new Player("verletzen"));
+        answers.Add(new Player2("kwetsen"));
 
-        players.Add(new Player("die Voraussetzung"));
-        players2.Add(new Player2("de voorwaarde"));
+        prompts.Add(new Player("die Voraussetzung"));
+        answers.Add(new Player2("de voorwaarde"));
     }
 
     /// <summary>
@@ -319,214 +319,214 @@ public class ScriptHandPselect : MonoBehaviour
     /// </summary>
     public void ListH1P3()
     {
-        players.Add(new Player("beschermen"));
-        players2.Add(new Player2("schützen"));
+        prompts.Add(new Player("beschermen"));
+        answers.Add(new Player2("schützen"));
 
-        players.Add(new Player("het doel"));
-        players2.Add(new Player2("Der Zweck"));
+        prompts.Add(new Player("het doel"));
+        answers.Add(new Player2("Der Zweck"));
 
-        players.Add(new Player("het gebied"));
-        players2.Add(new Player2("der Bereich"));
+        prompts.Add(new Player("het gebied"));
+        answers.Add(new Player2("der Bereich"));
 
-        players.Add(new Player("in gevaar brengen"));
-        players2.Add(new Player2("gefährden"));
+        prompts.Add(new Player("in gevaar brengen"));
+        answers.Add(new Player2("gefährden"));
 
-        players.Add(new Player("zich inzetten"));
-        players2.Add(new Player2("sich engagieren"));
+        prompts.Add(new Player("zich inzetten"));
+        answers.Add(new Player2("sich engagieren"));
 
-        players.Add(new Player("de maatschappij"));
-        players2.Add(new Player2("die Gesellschaft"));
+        prompts.Add(new Player("de maatschappij"));
+        answers.Add(new Player2("die Gesellschaft"));
 
-        players.Add(new Player("onbegrijpelijk"));
-        players2.Add(new Player2("unverständlich"));
+        prompts.Add(new Player("onbegrijpelijk"));
+        answers.Add(new Player2("unverständlich"));
 
-        players.Add(new Player("onderwijzen"));
-        players2.Add(new Player2("unterrichten"));
+        prompts.Add(new Player("onderwijzen"));
+        answers.Add(new Player2("unterrichten"));
 
-        players.Add(new Player("organiseren"));
-        players2.Add(new Player2("organisieren"));
+        prompts.Add(new Player("organiseren"));
+        answers.Add(new Player2("organisieren"));
 
-        players.Add(new Player("overdrijven"));
-        players2.Add(new Player2("übertreiben"));
+        prompts.Add(new Player("overdrijven"));
+        answers.Add(new Player2("übertreiben"));
 
-        players.Add(new Player("de overtuiging"));
-        players2.Add(new Player2("die Überzeugung"));
+        prompts.Add(new Player("de overtuiging"));
+        answers.Add(new Player2("die Überzeugung"));
 
-        players.Add(new Player("de spelling"));
-        players2.Add(new Player2("die Rechtschreibung"));
+        prompts.Add(new Player("de spelling"));
+        answers.Add(new Player2("die Rechtschreibung"));
 
-        players.Add(new Player("succesvol"));
-        players2.Add(new Player2("erfolgreich"));
+        prompts.Add(new Player("succesvol"));
+        answers.Add(new Player2("erfolgreich"));
 
-        players.Add(new Player("de taal"));
-        players2.Add(new Player2("die Sprache"));
+        prompts.Add(new Player("de taal"));
+        answers.Add(new Player2("die Sprache"));
 
-        players.Add(new Player("verbeteren"));
-        players2.Add(new Player2("verbessern"));
+        prompts.Add(new Player("verbeteren"));
+        answers.Add(new Player2("verbessern"));
     }
 
     public void ListH1P4()
     {
-        players.Add(new Player("aussetzen"));
-        players2.Add(new Player2("blootstellen aan"));
+        prompts.Add(new Player("aussetzen"));
+        answers.Add(new Player2("blootstellen aan"));
 
-        players.Add(new Player("begeistert"));
-        players2.Add(new Player2("enthousiast"));
+        prompts.Add(new Player("begeistert"));
+        answers.Add(new Player2("enthousiast"));
 
         // This pair appears reversed in ListH1P3, as do schützen/beschermen and Ziel/doel. Because
         // of this, the whole chapter can show the same word pair in both directions.
-        players.Add(new Player("der Bereich"));
-        players2.Add(new Player2("het gebied"));
+        prompts.Add(new Player("der Bereich"));
+        answers.Add(new Player2("het gebied"));
 
-        players.Add(new Player("die Beziehung"));
-        players2.Add(new Player2("de relatie"));
+        prompts.Add(new Player("die Beziehung"));
+        answers.Add(new Player2("de relatie"));
 
-        players.Add(new Player("die Enttäuschung"));
-        players2.Add(new Player2("de teleurstelling"));
+        prompts.Add(new Player("die Enttäuschung"));
+        answers.Add(new Player2("de teleurstelling"));
 
-        players.Add(new Player("die Faulheit"));
-        players2.Add(new Player2("de luiheid"));
+        prompts.Add(new Player("die Faulheit"));
+        answers.Add(new Player2("de luiheid"));
 
-        players.Add(new Player("irgendein"));
-        players2.Add(new Player2("een of ander"));
+        prompts.Add(new Player("irgendein"));
+        answers.Add(new Player2("een of ander"));
 
-        players.Add(new Player("nutzen"));
-        players2.Add(new Player2("gebruiken"));
+        prompts.Add(new Player("nutzen"));
+        answers.Add(new Player2("gebruiken"));
 
-        players.Add(new Player("schaffen"));
-        players2.Add(new Player2("lukken"));
+        prompts.Add(new Player("schaffen"));
+        answers.Add(new Player2("lukken"));
 
-        players.Add(new Player("schlimm"));
-        players2.Add(new Player2("erg"));
+        prompts.Add(new Player("schlimm"));
+        answers.Add(new Player2("erg"));
 
-        players.Add(new Player("schützen"));
-        players2.Add(new Player2("beschermen"));
+        prompts.Add(new Player("schützen"));
+        answers.Add(new Player2("beschermen"));
 
-        players.Add(new Player("die Sehnsucht"));
-        players2.Add(new Player2("het verlangen"));
+        prompts.Add(new Player("die Sehnsucht"));
+        answers.Add(new Player2("het verlangen"));
 
-        players.Add(new Player("ständig"));
-        players2.Add(new Player2("voortdurend"));
+        prompts.Add(new Player("ständig"));
+        answers.Add(new Player2("voortdurend"));
 
-        players.Add(new Player("der Termin"));
-        players2.Add(new Player2("de afspraak"));
+        prompts.Add(new Player("der Termin"));
+        answers.Add(new Player2("de afspraak"));
 
-        players.Add(new Player("das Verhalten"));
-        players2.Add(new Player2("het gedrag"));
+        prompts.Add(new Player("das Verhalten"));
+        answers.Add(new Player2("het gedrag"));
 
-        players.Add(new Player("der Vorgesetzte"));
-        players2.Add(new Player2("de leidinggevende"));
+        prompts.Add(new Player("der Vorgesetzte"));
+        answers.Add(new Player2("de leidinggevende"));
 
-        players.Add(new Player("zeigen"));
-        players2.Add(new Player2("laten zien"));
+        prompts.Add(new Player("zeigen"));
+        answers.Add(new Player2("laten zien"));
 
-        players.Add(new Player("das Ziel"));
-        players2.Add(new Player2("het doel"));
+        prompts.Add(new Player("das Ziel"));
+        answers.Add(new Player2("het doel"));
     }
 
     public void ListH1P5()
     {
-        players.Add(new Player("aufgeregt"));
-        players2.Add(new Player2("opgewonden"));
+        prompts.Add(new Player("aufgeregt"));
+        answers.Add(new Player2("opgewonden"));
 
-        players.Add(new Player("ausgleichen"));
-        players2.Add(new Player2("compenseren"));
+        prompts.Add(new Player("ausgleichen"));
+        answers.Add(new Player2("compenseren"));
 
-        players.Add(new Player("die Behinderung"));
-        players2.Add(new Player2("de handicap"));
+        prompts.Add(new Player("die Behinderung"));
+        answers.Add(new Player2("de handicap"));
 
-        players.Add(new Player("beobachten"));
-        players2.Add(new Player2("observeren"));
+        prompts.Add(new Player("beobachten"));
+        answers.Add(new Player2("observeren"));
 
-        players.Add(new Player("bestimmen"));
-        players2.Add(new Player2("bepalen"));
+        prompts.Add(new Player("bestimmen"));
+        answers.Add(new Player2("bepalen"));
 
-        players.Add(new Player("das Defizit"));
-        players2.Add(new Player2("het tekort"));
+        prompts.Add(new Player("das Defizit"));
+        answers.Add(new Player2("het tekort"));
 
-        players.Add(new Player("die Distanz"));
-        players2.Add(new Player2("de afstand"));
+        prompts.Add(new Player("die Distanz"));
+        answers.Add(new Player2("de afstand"));
 
-        players.Add(new Player("egal"));
-        players2.Add(new Player2("om het even"));
+        prompts.Add(new Player("egal"));
+        answers.Add(new Player2("om het even"));
 
-        players.Add(new Player("entsprechen"));
-        players2.Add(new Player2("overeenkomen met"));
+        prompts.Add(new Player("entsprechen"));
+        answers.Add(new Player2("overeenkomen met"));
 
-        players.Add(new Player("der Gifpel"));
-        players2.Add(new Player2("de top"));
+        prompts.Add(new Player("der Gifpel"));
+        answers.Add(new Player2("de top"));
 
-        players.Add(new Player("die Grube"));
-        players2.Add(new Player2("de kuil"));
+        prompts.Add(new Player("die Grube"));
+        answers.Add(new Player2("de kuil"));
 
-        players.Add(new Player("hochladen"));
-        players2.Add(new Player2("uploaden"));
+        prompts.Add(new Player("hochladen"));
+        answers.Add(new Player2("uploaden"));
 
-        players.Add(new Player("die Nachbarschaft"));
-        players2.Add(new Player2("de buurt"));
+        prompts.Add(new Player("die Nachbarschaft"));
+        answers.Add(new Player2("de buurt"));
 
-        players.Add(new Player("öffentlich"));
-        players2.Add(new Player2("openbaar"));
+        prompts.Add(new Player("öffentlich"));
+        answers.Add(new Player2("openbaar"));
 
-        players.Add(new Player("verfügen über"));
-        players2.Add(new Player2("beschikken over"));
+        prompts.Add(new Player("verfügen über"));
+        answers.Add(new Player2("beschikken over"));
 
-        players.Add(new Player("die Werbung"));
-        players2.Add(new Player2("de reclame"));
+        prompts.Add(new Player("die Werbung"));
+        answers.Add(new Player2("de reclame"));
 
-        players.Add(new Player("witzig"));
-        players2.Add(new Player2("grappig"));
+        prompts.Add(new Player("witzig"));
+        answers.Add(new Player2("grappig"));
 
-        players.Add(new Player("ziehen"));
-        players2.Add(new Player2("trekken"));
+        prompts.Add(new Player("ziehen"));
+        answers.Add(new Player2("trekken"));
     }
 
     public void ListH1P6()
     {
-        players.Add(new Player("de advertentie"));
-        players2.Add(new Player2("die Anzeige"));
+        prompts.Add(new Player("de advertentie"));
+        answers.Add(new Player2("die Anzeige"));
 
-        players.Add(new Player("het begrip"));
-        players2.Add(new Player2("das Verständnis"));
+        prompts.Add(new Player("het begrip"));
+        answers.Add(new Player2("das Verständnis"));
 
-        players.Add(new Player("belangrijk"));
-        players2.Add(new Player2("wichtig"));
+        prompts.Add(new Player("belangrijk"));
+        answers.Add(new Player2("wichtig"));
 
-        players.Add(new Player("het cijfer"));
-        players2.Add(new Player2("die Zensur"));
+        prompts.Add(new Player("het cijfer"));
+        answers.Add(new Player2("die Zensur"));
 
-        players.Add(new Player("doorbrengen"));
-        players2.Add(new Player2("verbringen"));
+        prompts.Add(new Player("doorbrengen"));
+        answers.Add(new Player2("verbringen"));
 
-        players.Add(new Player("de foto"));
-        players2.Add(new Player2("das Bild"));
+        prompts.Add(new Player("de foto"));
+        answers.Add(new Player2("das Bild"));
 
-        players.Add(new Player("de gedachte"));
-        players2.Add(new Player2("der Gedanke"));
+        prompts.Add(new Player("de gedachte"));
+        answers.Add(new Player2("der Gedanke"));
 
-        players.Add(new Player("het geluk"));
-        players2.Add(new Player2("das Glück"));
+        prompts.Add(new Player("het geluk"));
+        answers.Add(new Player2("das Glück"));
 
-        players.Add(new Player("de passie"));
-        players2.Add(new Player2("die Leidenschaft"));
+        prompts.Add(new Player("de passie"));
+        answers.Add(new Player2("die Leidenschaft"));
 
-        players.Add(new Player("het plan"));
-        players2.Add(new Player2("der Plan"));
+        prompts.Add(new Player("het plan"));
+        answers.Add(new Player2("der Plan"));
 
-        players.Add(new Player("praten"));
-        players2.Add(new Player2("reden"));
+        prompts.Add(new Player("praten"));
+        answers.Add(new Player2("reden"));
 
-        players.Add(new Player("het resultaat"));
-        players2.Add(new Player2("das Ergebenis"));
+        prompts.Add(new Player("het resultaat"));
+        answers.Add(new Player2("das Ergebenis"));
 
-        players.Add(new Player("de toekomst"));
-        players2.Add(new Player2("die Zukunft"));
+        prompts.Add(new Player("de toekomst"));
+        answers.Add(new Player2("die Zukunft"));
 
-        players.Add(new Player("zich interreseren voor"));
-        players2.Add(new Player2("sich interessieren für"));
+        prompts.Add(new Player("zich interreseren voor"));
+        answers.Add(new Player2("sich interessieren für"));
 
-        players.Add(new Player("zich verheugen op"));
-        players2.Add(new Player2("sich freuen auf"));
+        prompts.Add(new Player("zich verheugen op"));
+        answers.Add(new Player2("sich freuen auf"));
 
 
     }
