@@ -539,16 +539,16 @@ public class ScriptHandPselect : MonoBehaviour
 class Player
 {
 
-    public string username;
+    public string word;
 
-    public Player(string username)
+    public Player(string word)
     {
-        this.username = username;
+        this.word = word;
     }
 
     public override string ToString()
     {
-        return username;
+        return word;
     }
 }
 
@@ -559,15 +559,15 @@ class Player
 class Player2
 {
 
-    public string username;
+    public string word;
 
-    public Player2(string username)
+    public Player2(string word)
     {
-        this.username = username;
+        this.word = word;
     }
 
     public override string ToString()
     {
-        return username;
+        return word;
     }
 }
